@@ -29,12 +29,9 @@ namespace iWebNet
         // Properties
         public static iWebContext Instance
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
+            [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
             get
             {
-                // Lazy creation with no lock: two threads reaching this check together can each
-                // build an instance, and one caller keeps a copy whose Dic_Param the others never
-                // see.
                 if (_instance == null)
                 {
                     _instance = new iWebContext();
